@@ -2,7 +2,7 @@ using System;
 
 namespace Domain.Financeiro
 {
-	public class UnidadeDaFederacaoBO : BasicBO
+	public partial class UnidadeDaFederacaoBO : BasicBO
 	{
 		private string _sigla;
 		private string _nome;

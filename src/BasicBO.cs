@@ -1,0 +1,28 @@
+using System.ComponentModel;
+
+namespace Domain
+{
+	/// <summary>
+	/// Base dos objetos de negócio: avisa os ouvintes das propriedades alteradas.
+	/// </summary>
+	public abstract class BasicBO : INotifyPropertyChanged
+	{
+		public event PropertyChangedEventHandler PropertyChanged;
+
+		/// <summary>
+		/// Avisa que a propriedade informada mudou.
+		/// </summary>
+		protected void OnPropertyChanged(string propertyName)
+		{
+			this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+		}
+
+		/// <summary>
+		/// O mesmo aviso que OnPropertyChanged.
+		/// </summary>
+		protected void kp(string propertyName)
+		{
+			this.OnPropertyChanged(propertyName);
+		}
+	}
+}
