@@ -16,13 +16,5 @@ namespace Domain
 		{
 			this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 		}
-
-		/// <summary>
-		/// O mesmo aviso que OnPropertyChanged.
-		/// </summary>
-		protected void kp(string propertyName)
-		{
-			this.OnPropertyChanged(propertyName);
-		}
 	}
 }
